@@ -13,7 +13,7 @@ public class CarExternalInput : MonoBehaviour
 
     public virtual void Awake()
 	{
-		m_CarControl = (GetComponent(typeof(CarControl)) as CarControl);
+		m_CarControl = GetComponent<CarControl>();
         // Each object must exist under this exact name, or Awake throws.
         Direksiyon = GameObject.Find("Direksiyon").GetComponent<Direksiyon>();
         Gas = GameObject.Find("Gas Pedal").GetComponent<Joystick>();

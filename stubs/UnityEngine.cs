@@ -17,7 +17,7 @@ namespace UnityEngine
     public class MonoBehaviour
     {
         public GameObject gameObject;
-        public MonoBehaviour GetComponent(Type type) => gameObject.GetComponent(type);
+        public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 }
 
