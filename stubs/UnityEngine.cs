@@ -1,5 +1,4 @@
 // Stand-in for Unity, the car's physics (CarControl) and the pedals (Joystick).
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -10,8 +9,7 @@ namespace UnityEngine
         public GameObject(string name) { scene[name] = this; }
         public static GameObject Find(string name) => scene.GetValueOrDefault(name);
         public T AddComponent<T>() where T : MonoBehaviour, new() { T component = new T { gameObject = this }; Add(component); return component; }
-        public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
-        public MonoBehaviour GetComponent(Type type) => Find(type.IsInstanceOfType);
+        public T GetComponent<T>() => (T)(object)Find(component => component is T);
     }
 
     public class MonoBehaviour
